@@ -1,6 +1,7 @@
 public partial class CubeControlScript
     : UnityEngine.MonoBehaviour
 {
+    float itemScale;
     public CubeControlScript() {
         itemScale = 1f;
     }
